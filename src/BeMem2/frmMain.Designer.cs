@@ -625,7 +625,8 @@ namespace BeMem2
             // 
             // lblNetworkBarColor2
             // 
-            this.lblNetworkBarColor2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(221)))), ((int)(((byte)(221)))));
+            this.lblNetworkBarColor2.DataBindings.Add(new System.Windows.Forms.Binding("BackColor", global::BeMem2.Properties.Settings.Default, "NetworkBarColor2", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.lblNetworkBarColor2.BackColor = global::BeMem2.Properties.Settings.Default.NetworkBarColor2;
             this.lblNetworkBarColor2.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblNetworkBarColor2.ForeColor = System.Drawing.Color.Black;
             this.lblNetworkBarColor2.Location = new System.Drawing.Point(709, 143);
@@ -676,7 +677,8 @@ namespace BeMem2
             // 
             // lblCpuBackColor
             // 
-            this.lblCpuBackColor.BackColor = System.Drawing.Color.Black;
+            this.lblCpuBackColor.DataBindings.Add(new System.Windows.Forms.Binding("BackColor", global::BeMem2.Properties.Settings.Default, "CpuBackColor", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.lblCpuBackColor.BackColor = global::BeMem2.Properties.Settings.Default.CpuBackColor;
             this.lblCpuBackColor.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblCpuBackColor.ForeColor = System.Drawing.Color.White;
             this.lblCpuBackColor.Location = new System.Drawing.Point(870, 167);
@@ -688,7 +690,8 @@ namespace BeMem2
             // 
             // lblNetworkBackColor
             // 
-            this.lblNetworkBackColor.BackColor = System.Drawing.Color.Navy;
+            this.lblNetworkBackColor.DataBindings.Add(new System.Windows.Forms.Binding("BackColor", global::BeMem2.Properties.Settings.Default, "NetworkBackColor", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.lblNetworkBackColor.BackColor = global::BeMem2.Properties.Settings.Default.NetworkBackColor;
             this.lblNetworkBackColor.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblNetworkBackColor.ForeColor = System.Drawing.Color.White;
             this.lblNetworkBackColor.Location = new System.Drawing.Point(870, 143);
@@ -700,7 +703,8 @@ namespace BeMem2
             // 
             // lblDiskBackColor
             // 
-            this.lblDiskBackColor.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(0)))));
+            this.lblDiskBackColor.DataBindings.Add(new System.Windows.Forms.Binding("BackColor", global::BeMem2.Properties.Settings.Default, "DiskBackColor", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.lblDiskBackColor.BackColor = global::BeMem2.Properties.Settings.Default.DiskBackColor;
             this.lblDiskBackColor.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblDiskBackColor.ForeColor = System.Drawing.Color.White;
             this.lblDiskBackColor.Location = new System.Drawing.Point(870, 119);
@@ -712,7 +716,8 @@ namespace BeMem2
             // 
             // lblMemoryBackColor
             // 
-            this.lblMemoryBackColor.BackColor = System.Drawing.Color.Black;
+            this.lblMemoryBackColor.DataBindings.Add(new System.Windows.Forms.Binding("BackColor", global::BeMem2.Properties.Settings.Default, "MemoryBackColor", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.lblMemoryBackColor.BackColor = global::BeMem2.Properties.Settings.Default.MemoryBackColor;
             this.lblMemoryBackColor.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.lblMemoryBackColor.ForeColor = System.Drawing.Color.White;
             this.lblMemoryBackColor.Location = new System.Drawing.Point(870, 97);
@@ -726,7 +731,8 @@ namespace BeMem2
             // 
             this.lblCpuAxisColor.BackColor = System.Drawing.Color.Black;
             this.lblCpuAxisColor.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lblCpuAxisColor.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(130)))), ((int)(((byte)(66)))));
+            this.lblCpuAxisColor.DataBindings.Add(new System.Windows.Forms.Binding("ForeColor", global::BeMem2.Properties.Settings.Default, "CpuAxisColor", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.lblCpuAxisColor.ForeColor = global::BeMem2.Properties.Settings.Default.CpuAxisColor;
             this.lblCpuAxisColor.Location = new System.Drawing.Point(835, 167);
             this.lblCpuAxisColor.Name = "lblCpuAxisColor";
             this.lblCpuAxisColor.Size = new System.Drawing.Size(29, 18);
@@ -738,7 +744,8 @@ namespace BeMem2
             // 
             this.lblNetworkAxisColor.BackColor = System.Drawing.Color.Black;
             this.lblNetworkAxisColor.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lblNetworkAxisColor.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(130)))), ((int)(((byte)(66)))));
+            this.lblNetworkAxisColor.DataBindings.Add(new System.Windows.Forms.Binding("ForeColor", global::BeMem2.Properties.Settings.Default, "NetworkAxisColor", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.lblNetworkAxisColor.ForeColor = global::BeMem2.Properties.Settings.Default.NetworkAxisColor;
             this.lblNetworkAxisColor.Location = new System.Drawing.Point(835, 143);
             this.lblNetworkAxisColor.Name = "lblNetworkAxisColor";
             this.lblNetworkAxisColor.Size = new System.Drawing.Size(29, 18);
@@ -750,7 +757,8 @@ namespace BeMem2
             // 
             this.lblDiskAxisColor.BackColor = System.Drawing.Color.Black;
             this.lblDiskAxisColor.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lblDiskAxisColor.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(130)))), ((int)(((byte)(66)))));
+            this.lblDiskAxisColor.DataBindings.Add(new System.Windows.Forms.Binding("ForeColor", global::BeMem2.Properties.Settings.Default, "DiskAxisColor", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.lblDiskAxisColor.ForeColor = global::BeMem2.Properties.Settings.Default.DiskAxisColor;
             this.lblDiskAxisColor.Location = new System.Drawing.Point(835, 119);
             this.lblDiskAxisColor.Name = "lblDiskAxisColor";
             this.lblDiskAxisColor.Size = new System.Drawing.Size(29, 18);
@@ -762,7 +770,8 @@ namespace BeMem2
             // 
             this.lblMemoryAxisColor.BackColor = System.Drawing.Color.Black;
             this.lblMemoryAxisColor.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lblMemoryAxisColor.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(130)))), ((int)(((byte)(66)))));
+            this.lblMemoryAxisColor.DataBindings.Add(new System.Windows.Forms.Binding("ForeColor", global::BeMem2.Properties.Settings.Default, "MemoryAxisColor", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.lblMemoryAxisColor.ForeColor = global::BeMem2.Properties.Settings.Default.MemoryAxisColor;
             this.lblMemoryAxisColor.Location = new System.Drawing.Point(835, 97);
             this.lblMemoryAxisColor.Name = "lblMemoryAxisColor";
             this.lblMemoryAxisColor.Size = new System.Drawing.Size(29, 18);
@@ -774,7 +783,8 @@ namespace BeMem2
             // 
             this.lblCpuGridColor.BackColor = System.Drawing.Color.Black;
             this.lblCpuGridColor.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lblCpuGridColor.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(98)))), ((int)(((byte)(50)))));
+            this.lblCpuGridColor.DataBindings.Add(new System.Windows.Forms.Binding("ForeColor", global::BeMem2.Properties.Settings.Default, "CpuGridColor", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.lblCpuGridColor.ForeColor = global::BeMem2.Properties.Settings.Default.CpuGridColor;
             this.lblCpuGridColor.Location = new System.Drawing.Point(800, 167);
             this.lblCpuGridColor.Name = "lblCpuGridColor";
             this.lblCpuGridColor.Size = new System.Drawing.Size(29, 18);
@@ -786,7 +796,8 @@ namespace BeMem2
             // 
             this.lblNetworkGridColor.BackColor = System.Drawing.Color.Black;
             this.lblNetworkGridColor.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lblNetworkGridColor.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(98)))), ((int)(((byte)(50)))));
+            this.lblNetworkGridColor.DataBindings.Add(new System.Windows.Forms.Binding("ForeColor", global::BeMem2.Properties.Settings.Default, "NetworkGridColor", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.lblNetworkGridColor.ForeColor = global::BeMem2.Properties.Settings.Default.NetworkGridColor;
             this.lblNetworkGridColor.Location = new System.Drawing.Point(800, 143);
             this.lblNetworkGridColor.Name = "lblNetworkGridColor";
             this.lblNetworkGridColor.Size = new System.Drawing.Size(29, 18);
@@ -798,7 +809,8 @@ namespace BeMem2
             // 
             this.lblDiskGridColor.BackColor = System.Drawing.Color.Black;
             this.lblDiskGridColor.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lblDiskGridColor.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(98)))), ((int)(((byte)(50)))));
+            this.lblDiskGridColor.DataBindings.Add(new System.Windows.Forms.Binding("ForeColor", global::BeMem2.Properties.Settings.Default, "DiskGridColor", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.lblDiskGridColor.ForeColor = global::BeMem2.Properties.Settings.Default.DiskGridColor;
             this.lblDiskGridColor.Location = new System.Drawing.Point(800, 119);
             this.lblDiskGridColor.Name = "lblDiskGridColor";
             this.lblDiskGridColor.Size = new System.Drawing.Size(29, 18);
@@ -810,7 +822,8 @@ namespace BeMem2
             // 
             this.lblMemoryGridColor.BackColor = System.Drawing.Color.Black;
             this.lblMemoryGridColor.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lblMemoryGridColor.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(98)))), ((int)(((byte)(50)))));
+            this.lblMemoryGridColor.DataBindings.Add(new System.Windows.Forms.Binding("ForeColor", global::BeMem2.Properties.Settings.Default, "MemoryGridColor", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.lblMemoryGridColor.ForeColor = global::BeMem2.Properties.Settings.Default.MemoryGridColor;
             this.lblMemoryGridColor.Location = new System.Drawing.Point(800, 97);
             this.lblMemoryGridColor.Name = "lblMemoryGridColor";
             this.lblMemoryGridColor.Size = new System.Drawing.Size(29, 18);

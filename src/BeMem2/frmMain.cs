@@ -210,6 +210,7 @@ namespace BeMem2
                 BeMem2.Properties.Settings.Default.ChartTypeDisk = fset.cmbChartTypeDisk.SelectedItem.ToString();
                 BeMem2.Properties.Settings.Default.ChartTypeNetwork = fset.cmbChartTypeNetwork.SelectedItem.ToString();
                 BeMem2.Properties.Settings.Default.ChartTypeCPU = fset.cmbChartTypeCPU.SelectedItem.ToString();
+                BeMem2.Properties.Settings.Default.NetworkInterFaceDescription = fset.GetSelectedNic()?.Description ?? "";
  
                 chkDispMemory.Checked = fset.chkDispMemory.Checked;
                 chkDispNetwork.Checked = fset.chkDispNetwork.Checked;
@@ -385,6 +386,7 @@ namespace BeMem2
                             ChartCpus[i].Height = 40;
                             ChartCpus[i].MouseDown += new MouseEventHandler(this.frmMain_MouseDown);
                             ChartCpus[i].MouseMove += new MouseEventHandler(this.frmMain_MouseMove);
+                            ChartCpus[i].MouseUp += new MouseEventHandler(this.frmMain_MouseUp);
                             initCpuChart(ChartCpus[i],false);
                             queCPUs[i] = new Queue<float>();
                             queCPUs[i].Clear();
@@ -417,6 +419,7 @@ namespace BeMem2
                         ChartCpus[0].Height = 40;
                         ChartCpus[0].MouseDown += new MouseEventHandler(this.frmMain_MouseDown);
                         ChartCpus[0].MouseMove += new MouseEventHandler(this.frmMain_MouseMove);
+                        ChartCpus[0].MouseUp += new MouseEventHandler(this.frmMain_MouseUp);
                         initCpuChart(ChartCpus[0],true);
 
                         // キュー生成は２回実施
@@ -576,6 +579,10 @@ namespace BeMem2
             // インスタンス生成
             try
             {
+                // The old entries' charts and counters are disposed before the list is rebuilt or
+                // cleared, so the form holds only the charts of the current layout.
+                foreach (var old in lstpercNetIf) { old.ChartNet.Dispose(); old.PerfCntInit(); }
+                lstpercNetIf.Clear();
                 if (disp)
                 {
                     String instanceStr = "";
@@ -629,6 +636,7 @@ namespace BeMem2
                                 pcif.ChartNet.Height = 40;
                                 pcif.ChartNet.MouseDown += new MouseEventHandler(this.frmMain_MouseDown);
                                 pcif.ChartNet.MouseMove += new MouseEventHandler(this.frmMain_MouseMove);
+                                pcif.ChartNet.MouseUp += new MouseEventHandler(this.frmMain_MouseUp);
 
                                 initNetChart(pcif.ChartNet);
                                 lstpercNetIf.Add(pcif);
@@ -798,6 +806,7 @@ namespace BeMem2
                         ChartDisks[i].Height = 40;
                         ChartDisks[i].MouseDown += new MouseEventHandler(this.frmMain_MouseDown);
                         ChartDisks[i].MouseMove += new MouseEventHandler(this.frmMain_MouseMove);
+                        ChartDisks[i].MouseUp += new MouseEventHandler(this.frmMain_MouseUp);
                         initDiskChart(ChartDisks[i]);
                     }
                 }
@@ -860,6 +869,7 @@ namespace BeMem2
                     ChartMem.Height = 40;
                     ChartMem.MouseDown += new MouseEventHandler(this.frmMain_MouseDown);
                     ChartMem.MouseMove += new MouseEventHandler(this.frmMain_MouseMove);
+                    ChartMem.MouseUp += new MouseEventHandler(this.frmMain_MouseUp);
                     initMemoryChart(ChartMem);
                 }
                 else
@@ -1166,7 +1176,7 @@ namespace BeMem2
                                 strDsp = strDsp + fCpuInf.ToString() + " ";
                                 queCPUs[i].Dequeue();
                                 queCPUs[i].Enqueue(fCpuInf);
-                                ChartCpus[i].BackColor = Color.Black;
+                                ChartCpus[i].BackColor = lblCpuBackColor.BackColor;
                                 if (fCpuInf < 70)
                                 {
                                     taCpuInfo.ForeColor = lblCpuTextColor.ForeColor;
@@ -1306,6 +1316,7 @@ namespace BeMem2
                 case "SPLINEAREA" : rtnType = SeriesChartType.SplineArea; break;
                 case "STACKEDAREA": rtnType = SeriesChartType.StackedArea; break;
                 case "STACKEDBAR100": rtnType = SeriesChartType.StackedBar100; break;
+                case "STACKEDCOLUMN100": rtnType = SeriesChartType.StackedColumn100; break;
                 case "FASTLINE"   : rtnType = SeriesChartType.FastLine; break;
                 case "SPLINE"     : rtnType = SeriesChartType.Spline; break;
                 case "STEPLINE"   : rtnType = SeriesChartType.StepLine; break;
@@ -1587,8 +1598,7 @@ namespace BeMem2
             cht.AntiAliasing = AntiAliasingStyles.All;
             cht.Series.Clear();
             cht.Series.Add("");
-            // StackedBar100 is the fallback type. "StackedColumn100" from the combo is not matched
-            // in GetChartType, so it also falls back to StackedBar100.
+            // StackedBar100 is the fallback type for a chart type GetChartType does not know.
             cht.Series[0].ChartType = GetChartType(cmbChartTypeMemory.SelectedItem.ToString(), SeriesChartType.StackedBar100);
             cht.Series[0].Color = this.lblMemoryBarColor1.BackColor;
             cht.Series[0].IsVisibleInLegend = false;

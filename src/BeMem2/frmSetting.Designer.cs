@@ -447,6 +447,7 @@ namespace BeMem2
             this.lblNetworkBarColor2.Size = new System.Drawing.Size(35, 18);
             this.lblNetworkBarColor2.TabIndex = 37;
             this.lblNetworkBarColor2.Text = "受信";
+            this.lblNetworkBarColor2.Click += new System.EventHandler(this.BackColor_Click);
             this.lblNetworkBarColor2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // lblCpuBarColor2
