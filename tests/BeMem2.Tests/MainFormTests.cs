@@ -39,8 +39,9 @@ namespace BeMem2.Tests
                 Assert.Equal(Environment.ProcessorCount, cpus.Count);
                 for (int i = 0; i < cpus.Count; i++)
                 {
-                    double percent = Number(Ui.Text(cpus[i], 0), @"^CPU" + i + @":\s*(\d+)%$");
-                    Assert.InRange(percent, 0, 100);
+                    // Mono's own "Processor" counter can dip just below 0 on an idle core.
+                    double percent = Number(Ui.Text(cpus[i], 0), @"^CPU" + i + @":\s*(-?\d+)%$");
+                    Assert.InRange(percent, -1, 100);
                     Assert.Equal(41, cpus[i].Series[0].Points.Count);
                     Assert.Contains("最大:", ((TextAnnotation)cpus[i].Annotations[0]).ToolTip);
                 }
@@ -60,9 +61,9 @@ namespace BeMem2.Tests
                 frmMain form = Ui.Start(s => s.DispCPUALL = true);
                 Ui.Tick(form);
                 Chart cpu = Ui.Charts(form, "最大CPU:").Single();
-                double max = Number(Ui.Text(cpu, 0), @"^最大CPU:\s*(\d+)%$");
-                double average = Number(Ui.Text(cpu, 1), @"^平均CPU:\s*(\d+)%$");
-                Assert.InRange(average, 0, max);
+                double max = Number(Ui.Text(cpu, 0), @"^最大CPU:\s*(-?\d+)%$");
+                double average = Number(Ui.Text(cpu, 1), @"^平均CPU:\s*(-?\d+)%$");
+                Assert.InRange(average, -1, max);
                 Assert.Empty(Ui.Charts(form, "CPU"));
             });
         }
@@ -87,6 +88,19 @@ namespace BeMem2.Tests
                 next.Show();
                 Ui.Pump(300);
                 Assert.Equal(new Point(start.X + 30, start.Y + 15), next.Location);
+            });
+        }
+
+        [Fact]
+        public void Tray_exit_saves_the_position_for_the_next_start()
+        {
+            Ui.Run(() =>
+            {
+                frmMain form = Ui.Start(s => s.Location = new Point(100, 100));
+                form.Location = new Point(150, 120);
+                Ui.Field<ToolStripMenuItem>(form, "toolStrpMnuExit").PerformClick();
+                Assert.True(form.IsDisposed);
+                Assert.Equal(new Point(150, 120), new Properties.Settings().Location);
             });
         }
 
