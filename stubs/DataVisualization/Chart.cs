@@ -13,7 +13,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         private readonly ToolTip toolTip = new ToolTip();
         private readonly Dictionary<TextAnnotation, RectangleF> drawnAnnotations = new Dictionary<TextAnnotation, RectangleF>();
-        private string shownToolTip;
 
         public Chart()
         {
@@ -276,15 +275,18 @@ namespace System.Windows.Forms.DataVisualization.Charting
         }
 
         // The tooltip of the annotation under the mouse is shown when the mouse rests on it.
-        protected override void OnMouseMove(MouseEventArgs e)
+        protected override void OnMouseHover(EventArgs e)
         {
-            string tip = drawnAnnotations.Where(d => d.Value.Contains(e.Location)).Select(d => d.Key.ToolTip).LastOrDefault() ?? "";
-            if (tip != shownToolTip)
-            {
-                shownToolTip = tip;
-                toolTip.SetToolTip(this, tip);
-            }
-            base.OnMouseMove(e);
+            Point p = PointToClient(Cursor.Position);
+            string tip = drawnAnnotations.Where(d => d.Value.Contains(p)).Select(d => d.Key.ToolTip).LastOrDefault();
+            if (!string.IsNullOrEmpty(tip)) toolTip.Show(tip, this, p.X, p.Y + 16, 5000);
+            base.OnMouseHover(e);
+        }
+
+        protected override void OnMouseLeave(EventArgs e)
+        {
+            toolTip.Hide(this);
+            base.OnMouseLeave(e);
         }
     }
 }
