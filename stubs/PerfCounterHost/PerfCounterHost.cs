@@ -15,8 +15,8 @@ using System.Threading;
 public static class PerfCounterHost
 {
     private static readonly Dictionary<string, PerformanceCounter> writers = new Dictionary<string, PerformanceCounter>();
-    private static readonly Dictionary<string, long> totals = new Dictionary<string, long>();
     private static readonly Dictionary<string, long[]> lastDisk = new Dictionary<string, long[]>();
+    private static List<LinuxDisks.Disk> disks;
     private static long lastTime;
     private static Thread thread;
 
@@ -47,6 +47,7 @@ public static class PerfCounterHost
         Create("Network Adapter", C("Bytes Received/sec", rate), C("Bytes Sent/sec", rate), C("Packets Received Errors", items),
                C("Packets Outbound Errors", items), C("Output Queue Length", items));
         Create("Processor Information", C("Parking Status", items));
+        disks = LinuxDisks.Read();
         Refresh();
         thread = new Thread(() => { while (true) { Thread.Sleep(100); Refresh(); } }) { IsBackground = true };
         thread.Start();
@@ -63,7 +64,7 @@ public static class PerfCounterHost
         PerformanceCounterCategory.Create(category, "", PerformanceCounterCategoryType.MultiInstance, new CounterCreationDataCollection(counters));
     }
 
-    private static void Set(string category, string counter, string instance, long value)
+    private static PerformanceCounter Writer(string category, string counter, string instance)
     {
         string key = category + "|" + counter + "|" + instance;
         PerformanceCounter w;
@@ -72,18 +73,18 @@ public static class PerfCounterHost
             w = new PerformanceCounter(category, counter, instance, false);
             writers[key] = w;
         }
-        w.RawValue = value;
+        return w;
+    }
+
+    private static void Set(string category, string counter, string instance, long value)
+    {
+        Writer(category, counter, instance).RawValue = value;
     }
 
     // Counters of CounterTimer type read Δraw / Δtime, so a value v over a period adds v × period.
     private static void Add(string category, string counter, string instance, double amount)
     {
-        string key = category + "|" + counter + "|" + instance;
-        long total;
-        totals.TryGetValue(key, out total);
-        total += (long)amount;
-        totals[key] = total;
-        Set(category, counter, instance, total);
+        Writer(category, counter, instance).IncrementBy((long)amount);
     }
 
     private static Dictionary<string, long> ReadKeyValues(string path)
@@ -119,7 +120,7 @@ public static class PerfCounterHost
             // /proc/diskstats: reads, ms reading, writes, ms writing, ms busy, weighted ms in queue.
             var stats = File.ReadAllLines("/proc/diskstats").Select(l => l.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
                             .ToDictionary(f => f[2], f => new[] { f[3], f[6], f[7], f[10], f[12], f[13] }.Select(long.Parse).ToArray());
-            foreach (LinuxDisks.Disk disk in LinuxDisks.Read())
+            foreach (LinuxDisks.Disk disk in disks)
             {
                 long[] s;
                 if (!stats.TryGetValue(disk.Name, out s)) continue;
