@@ -274,7 +274,9 @@ namespace BeMem2
             btnTest1.Visible = false;
             listBox1.Visible = false;
 
-            fset = new frmSetting();  // オブジェクト作成
+            // Load runs again under Mono when the handle is recreated (ShowInTaskbar in the
+            // settings dialog's OK), so the dialog the user changed is kept.
+            if (fset == null) fset = new frmSetting();  // オブジェクト作成
             // The timer stays off until all counters and charts exist, so the first tick never
             // indexes arrays that are not built yet.
             timerDisp.Enabled = false;

@@ -20,7 +20,7 @@ namespace BeMem2.Tests
         }
 
         [Fact]
-        public void Ok_applies_and_saves_colours_adapter_and_chart_type_for_the_next_start()
+        public void Ok_applies_and_saves_colours_adapter_chart_type_and_taskbar_for_the_next_start()
         {
             Ui.Run(() =>
             {
@@ -31,10 +31,13 @@ namespace BeMem2.Tests
                     d.lblCpuGridColor.ForeColor = Color.Red;
                     d.lblCpuBackColor.BackColor = Color.Maroon;
                     d.cmbChartTypeMemory.SelectedItem = "StackedColumn100";
+                    d.chkShowInTaskbar.Checked = false;
                     var nics = (ComboBox)d.Controls.Find("cmbNIC", true)[0];
                     nics.SelectedIndex = nics.Items.Count - 1;
                     chosen = d.GetSelectedNic()?.Description ?? "";
                 }, ok: true);
+                // Turning the taskbar entry off recreates the window, which must not lose the dialog's choices.
+                Assert.True(form.Visible);
                 Assert.Equal(SeriesChartType.StackedColumn100, MemoryChart(form).Series[0].ChartType);
                 form.Dispose();
 
@@ -46,6 +49,7 @@ namespace BeMem2.Tests
                 Assert.Equal(Color.Maroon.ToArgb(), cpu.BackColor.ToArgb());
                 Assert.Equal(SeriesChartType.StackedColumn100, MemoryChart(next).Series[1].ChartType);
                 Assert.Equal(chosen, new Properties.Settings().NetworkInterFaceDescription);
+                Assert.False(new Properties.Settings().ShowInTaskbar);
                 Ui.Setting(next, d => Assert.Equal(chosen, d.GetSelectedNic()?.Description ?? ""), ok: false);
             });
         }
