@@ -9,6 +9,7 @@ namespace BeMem2.Tests
         public void A_saved_setting_is_read_again_by_a_new_settings_object()
         {
             var saved = new Properties.Settings();
+            _ = saved.CpuBackColor; // Mono's Reset sets back only the values already read
             saved.Reset();
             Assert.Equal(Color.Black.ToArgb(), saved.CpuBackColor.ToArgb());
             saved.CpuGridColor = Color.Blue;

@@ -46,6 +46,7 @@ namespace BeMem2.Tests
         /// <summary>Starts the main window as Program does, with the saved settings reset.</summary>
         public static frmMain Start(Action<Properties.Settings> settings = null)
         {
+            _ = Properties.Settings.Default.Location; // Mono's Reset sets back only the values already read
             Properties.Settings.Default.Reset();
             settings?.Invoke(Properties.Settings.Default);
             Properties.Settings.Default.Save();
