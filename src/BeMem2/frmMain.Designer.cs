@@ -848,7 +848,7 @@ namespace BeMem2
             "FastLine",
             "Spline",
             "StepLine",
-            "FastLine",
+            "Line",
             "Area",
             "SplineArea",
             "StackedArea"});
@@ -865,7 +865,7 @@ namespace BeMem2
             "FastLine",
             "Spline",
             "StepLine",
-            "FastLine",
+            "Line",
             "Area",
             "SplineArea",
             "StackedArea"});
@@ -882,7 +882,7 @@ namespace BeMem2
             "FastLine",
             "Spline",
             "StepLine",
-            "FastLine",
+            "Line",
             "Area",
             "SplineArea",
             "StackedArea"});

@@ -1319,6 +1319,7 @@ namespace BeMem2
                 case "STACKEDAREA": rtnType = SeriesChartType.StackedArea; break;
                 case "STACKEDBAR100": rtnType = SeriesChartType.StackedBar100; break;
                 case "STACKEDCOLUMN100": rtnType = SeriesChartType.StackedColumn100; break;
+                case "LINE"       : rtnType = SeriesChartType.Line; break;
                 case "FASTLINE"   : rtnType = SeriesChartType.FastLine; break;
                 case "SPLINE"     : rtnType = SeriesChartType.Spline; break;
                 case "STEPLINE"   : rtnType = SeriesChartType.StepLine; break;

@@ -689,7 +689,7 @@ namespace BeMem2
             "FastLine",
             "Spline",
             "StepLine",
-            "FastLine",
+            "Line",
             "Area",
             "SplineArea",
             "StackedArea"});
@@ -706,7 +706,7 @@ namespace BeMem2
             "FastLine",
             "Spline",
             "StepLine",
-            "FastLine",
+            "Line",
             "Area",
             "SplineArea",
             "StackedArea"});
@@ -723,7 +723,7 @@ namespace BeMem2
             "FastLine",
             "Spline",
             "StepLine",
-            "FastLine",
+            "Line",
             "Area",
             "SplineArea",
             "StackedArea"});

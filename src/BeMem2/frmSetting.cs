@@ -309,7 +309,6 @@ namespace BeMem2
             lblDiskGridColor.ForeColor = System.Drawing.ColorTranslator.FromHtml("#006232");
             lblDiskAxisColor.ForeColor = System.Drawing.ColorTranslator.FromHtml("#008242");
             lblDiskBackColor.BackColor = System.Drawing.ColorTranslator.FromHtml("#004000");
-            // The first matching "FastLine" entry is selected; the list holds that string twice.
             cmbChartTypeDisk.SelectedItem = "FastLine";
             lblNetworkTextColor.ForeColor = System.Drawing.ColorTranslator.FromHtml("#00DDFF");
             lblNetworkBarColor1.BackColor = System.Drawing.ColorTranslator.FromHtml("#FF2222");
