@@ -130,6 +130,12 @@ namespace PRISAVEX.TALLELOR.LIB
             }
             catch (Exception ex)
             {
+                // A stream that a failed write left open is closed, so the file is not held.
+                lock (this)
+                {
+                    try { if (fStrem != null) { fStrem.Close(); } } catch (IOException) { }
+                    fStrem = null;
+                }
                 return ex.Message;
             }
         }
