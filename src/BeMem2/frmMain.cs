@@ -326,7 +326,7 @@ namespace BeMem2
             InitCpuPerformanceCounter(ref charttop, chkDispCPU.Checked, chkDispCPUALL.Checked);
             // All charts are 120 pixels wide, so the form is clamped to that width, hiding the
             // design-time controls placed further right.
-            this.Width = 120; //チャートの幅は統一
+            this.Width = CHART_WIDTH; //チャートの幅は統一
             this.Height = charttop;
         }
 
@@ -382,10 +382,10 @@ namespace BeMem2
                             ChartCpus[i].Parent = this;
                             // Each chart is 40 pixels high with a 1-pixel gap. For example,
                             // starting at 18, the next chart begins at 59.
-                            ChartCpus[i].Top = charttop; charttop = ChartCpus[i].Top + 40 + 1;
+                            ChartCpus[i].Top = charttop; charttop = ChartCpus[i].Top + CHART_HEIGHT + 1;
                             ChartCpus[i].Left = 0;
-                            ChartCpus[i].Width = 120;
-                            ChartCpus[i].Height = 40;
+                            ChartCpus[i].Width = CHART_WIDTH;
+                            ChartCpus[i].Height = CHART_HEIGHT;
                             ChartCpus[i].MouseDown += new MouseEventHandler(this.frmMain_MouseDown);
                             ChartCpus[i].MouseMove += new MouseEventHandler(this.frmMain_MouseMove);
                             ChartCpus[i].MouseUp += new MouseEventHandler(this.frmMain_MouseUp);
@@ -395,7 +395,7 @@ namespace BeMem2
                             // The loop runs while Count <= 40, so each history holds 41 zeros at
                             // start. Each tick then dequeues one and enqueues one, keeping 41
                             // points on an X axis of 0–40.
-                            while (queCPUs[i].Count <= 40)
+                            while (queCPUs[i].Count <= MAX_HISTORY)
                             {
                                 queCPUs[i].Enqueue(0);
                             }
@@ -415,10 +415,10 @@ namespace BeMem2
                         ChartCpus = new Chart[1]; // チャートコントロール作成
                         ChartCpus[0] = new Chart();
                         ChartCpus[0].Parent = this;
-                        ChartCpus[0].Top = charttop; charttop = ChartCpus[0].Top + 40 + 1;
+                        ChartCpus[0].Top = charttop; charttop = ChartCpus[0].Top + CHART_HEIGHT + 1;
                         ChartCpus[0].Left = 0;
-                        ChartCpus[0].Width = 120;
-                        ChartCpus[0].Height = 40;
+                        ChartCpus[0].Width = CHART_WIDTH;
+                        ChartCpus[0].Height = CHART_HEIGHT;
                         ChartCpus[0].MouseDown += new MouseEventHandler(this.frmMain_MouseDown);
                         ChartCpus[0].MouseMove += new MouseEventHandler(this.frmMain_MouseMove);
                         ChartCpus[0].MouseUp += new MouseEventHandler(this.frmMain_MouseUp);
@@ -429,7 +429,7 @@ namespace BeMem2
                         {
                             queCPUs[i] = new Queue<float>();
                             queCPUs[i].Clear();
-                            while (queCPUs[i].Count <= 40)
+                            while (queCPUs[i].Count <= MAX_HISTORY)
                             {
                                 queCPUs[i].Enqueue(0);
                             }
@@ -522,8 +522,8 @@ namespace BeMem2
                 if (queNetWriteSec != null) { queNetWriteSec.Clear(); } else { queNetWriteSec = new Queue<float>(); }
                 // Fills to 41 zeros (Count <= 40) so the first Dequeue in DispNetworkChart has
                 // something to remove.
-                while (queNetReadSec.Count <= 40)  { queNetReadSec.Enqueue(0); }
-                while (queNetWriteSec.Count <= 40) { queNetWriteSec.Enqueue(0); }
+                while (queNetReadSec.Count <= MAX_HISTORY)  { queNetReadSec.Enqueue(0); }
+                while (queNetWriteSec.Count <= MAX_HISTORY) { queNetWriteSec.Enqueue(0); }
             }
         }
 
@@ -632,10 +632,10 @@ namespace BeMem2
 
                                 pcif.ChartNet = new Chart(); // チャートコントロール作成
                                 pcif.ChartNet.Parent = this;
-                                pcif.ChartNet.Top = charttop; charttop = pcif.ChartNet.Top + 40 + 1;
+                                pcif.ChartNet.Top = charttop; charttop = pcif.ChartNet.Top + CHART_HEIGHT + 1;
                                 pcif.ChartNet.Left = 0;
-                                pcif.ChartNet.Width = 120;
-                                pcif.ChartNet.Height = 40;
+                                pcif.ChartNet.Width = CHART_WIDTH;
+                                pcif.ChartNet.Height = CHART_HEIGHT;
                                 pcif.ChartNet.MouseDown += new MouseEventHandler(this.frmMain_MouseDown);
                                 pcif.ChartNet.MouseMove += new MouseEventHandler(this.frmMain_MouseMove);
                                 pcif.ChartNet.MouseUp += new MouseEventHandler(this.frmMain_MouseUp);
@@ -771,7 +771,7 @@ namespace BeMem2
                     {
                         queDiskNonIdles[i] = new Queue<float>();
                         queDiskNonIdles[i].Clear();
-                        while (queDiskNonIdles[i].Count <= 40)
+                        while (queDiskNonIdles[i].Count <= MAX_HISTORY)
                         {
                             queDiskNonIdles[i].Enqueue(0);
                         }
@@ -802,10 +802,10 @@ namespace BeMem2
                                                 the_InstanceNm: instanceStr);
                         ChartDisks[i] = new Chart(); // チャートコントロール作成
                         ChartDisks[i].Parent = this;
-                        ChartDisks[i].Top = charttop; charttop = ChartDisks[i].Top + 40 + 1;
+                        ChartDisks[i].Top = charttop; charttop = ChartDisks[i].Top + CHART_HEIGHT + 1;
                         ChartDisks[i].Left = 0;
-                        ChartDisks[i].Width = 120;
-                        ChartDisks[i].Height = 40;
+                        ChartDisks[i].Width = CHART_WIDTH;
+                        ChartDisks[i].Height = CHART_HEIGHT;
                         ChartDisks[i].MouseDown += new MouseEventHandler(this.frmMain_MouseDown);
                         ChartDisks[i].MouseMove += new MouseEventHandler(this.frmMain_MouseMove);
                         ChartDisks[i].MouseUp += new MouseEventHandler(this.frmMain_MouseUp);
@@ -865,10 +865,10 @@ namespace BeMem2
                     if (ChartMem != null) { ChartMem.Dispose(); }
                     ChartMem = new Chart(); // チャートコントロール作成
                     ChartMem.Parent = this;
-                    ChartMem.Top = charttop; charttop = ChartMem.Top + 40 + 1;
+                    ChartMem.Top = charttop; charttop = ChartMem.Top + CHART_HEIGHT + 1;
                     ChartMem.Left = 0;
-                    ChartMem.Width = 120;
-                    ChartMem.Height = 40;
+                    ChartMem.Width = CHART_WIDTH;
+                    ChartMem.Height = CHART_HEIGHT;
                     ChartMem.MouseDown += new MouseEventHandler(this.frmMain_MouseDown);
                     ChartMem.MouseMove += new MouseEventHandler(this.frmMain_MouseMove);
                     ChartMem.MouseUp += new MouseEventHandler(this.frmMain_MouseUp);
@@ -1359,7 +1359,7 @@ namespace BeMem2
             cht.ChartAreas[0].AxisX.MinorGrid.Enabled = true;
             cht.ChartAreas[0].AxisX.LabelStyle.Enabled = false;
             // X runs 0–40 to hold the 41-point history, and Y is fixed to 0–100 for percentages.
-            cht.ChartAreas[0].AxisX.Maximum = 40;
+            cht.ChartAreas[0].AxisX.Maximum = MAX_HISTORY;
             cht.ChartAreas[0].AxisY.Maximum = 100;
             cht.ChartAreas[0].AxisX.LineColor = this.lblCpuAxisColor.ForeColor;
             cht.ChartAreas[0].AxisY.LineColor = this.lblCpuAxisColor.ForeColor;
@@ -1377,7 +1377,7 @@ namespace BeMem2
             TextAnnotation taCPUInfo = new TextAnnotation();
             taCPUInfo.Alignment = ContentAlignment.MiddleLeft;
             taCPUInfo.ForeColor = this.lblCpuTextColor.ForeColor;
-            taCPUInfo.X = 12;
+            taCPUInfo.X = CHART_ANNOTATION_LEFT;
             taCPUInfo.Y = 0;
             taCPUInfo.Font = new Font(this.Font.FontFamily, 8);
             taCPUInfo.Visible = true;
@@ -1395,7 +1395,7 @@ namespace BeMem2
                 TextAnnotation taCPUAveInfo = new TextAnnotation();
                 taCPUAveInfo.Alignment = ContentAlignment.MiddleLeft;
                 taCPUAveInfo.ForeColor = this.lblCpuTextColor.ForeColor;
-                taCPUAveInfo.X = 12;
+                taCPUAveInfo.X = CHART_ANNOTATION_LEFT;
                 taCPUAveInfo.Y = 23;
                 taCPUAveInfo.Font = new Font(this.Font.FontFamily, 8);
                 // The second line's visibility is left at the annotation default; Visible is set
@@ -1433,7 +1433,7 @@ namespace BeMem2
             axisinittbl(cht.ChartAreas[0].AxisX);
             cht.ChartAreas[0].AxisX.MinorGrid.Enabled = true;
             cht.ChartAreas[0].AxisX.LabelStyle.Enabled = false;
-            cht.ChartAreas[0].AxisX.Maximum = 40;
+            cht.ChartAreas[0].AxisX.Maximum = MAX_HISTORY;
             cht.ChartAreas[0].AxisY.Maximum = 100;
             cht.ChartAreas[0].AxisX.LineColor = this.lblDiskAxisColor.ForeColor;
             cht.ChartAreas[0].AxisY.LineColor = this.lblDiskAxisColor.ForeColor;
@@ -1449,7 +1449,7 @@ namespace BeMem2
             TextAnnotation taDiskInfo = new TextAnnotation();
             taDiskInfo.Alignment = ContentAlignment.MiddleLeft;
             taDiskInfo.ForeColor = this.lblDiskTextColor.ForeColor;
-            taDiskInfo.X = 12;
+            taDiskInfo.X = CHART_ANNOTATION_LEFT;
             taDiskInfo.Y = 0;
             taDiskInfo.Font = new Font(this.Font.FontFamily, 8);
             taDiskInfo.Visible = true;
@@ -1458,7 +1458,7 @@ namespace BeMem2
             TextAnnotation taDiskInfo2 = new TextAnnotation();
             taDiskInfo2.Alignment = ContentAlignment.MiddleLeft;
             taDiskInfo2.ForeColor = this.lblDiskTextColor.ForeColor;
-            taDiskInfo2.X = 12;
+            taDiskInfo2.X = CHART_ANNOTATION_LEFT;
             taDiskInfo2.Y = 23;
             taDiskInfo2.Font = new Font(this.Font.FontFamily, 8);
             taDiskInfo2.Visible = true;
@@ -1466,7 +1466,7 @@ namespace BeMem2
             TextAnnotation taDiskInfo3 = new TextAnnotation();
             taDiskInfo3.Alignment = ContentAlignment.MiddleLeft;
             taDiskInfo3.ForeColor = this.lblDiskTextColor.ForeColor;
-            taDiskInfo3.X = 12;
+            taDiskInfo3.X = CHART_ANNOTATION_LEFT;
             taDiskInfo3.Y = 46;
             taDiskInfo3.Font = new Font(this.Font.FontFamily, 8);
             taDiskInfo3.Visible = true;
@@ -1474,7 +1474,7 @@ namespace BeMem2
             TextAnnotation taDiskInfo4 = new TextAnnotation();
             taDiskInfo4.Alignment = ContentAlignment.MiddleLeft;
             taDiskInfo4.ForeColor = this.lblDiskTextColor.ForeColor;
-            taDiskInfo4.X = 12;
+            taDiskInfo4.X = CHART_ANNOTATION_LEFT;
             taDiskInfo4.Y = 69;
             taDiskInfo4.Font = new Font(this.Font.FontFamily, 8);
             taDiskInfo4.Visible = true;
@@ -1511,7 +1511,7 @@ namespace BeMem2
             axisinittbl(cht.ChartAreas[0].AxisX);
             cht.ChartAreas[0].AxisX.MinorGrid.Enabled = true;
             cht.ChartAreas[0].AxisX.LabelStyle.Enabled = false;
-            cht.ChartAreas[0].AxisX.Maximum = 40;
+            cht.ChartAreas[0].AxisX.Maximum = MAX_HISTORY;
             cht.ChartAreas[0].AxisY.Maximum = 100;
             cht.ChartAreas[0].AxisX.LineColor = this.lblNetworkAxisColor.ForeColor;
             cht.ChartAreas[0].AxisY.LineColor = this.lblNetworkAxisColor.ForeColor;
@@ -1532,7 +1532,7 @@ namespace BeMem2
             TextAnnotation taDiskInfo = new TextAnnotation();
             taDiskInfo.Alignment = ContentAlignment.MiddleLeft;
             taDiskInfo.ForeColor = this.lblNetworkTextColor.ForeColor;
-            taDiskInfo.X = 16;
+            taDiskInfo.X = CHART_NET_ANNOTATION_LEFT;
             taDiskInfo.Y = 0;
             taDiskInfo.Font = new Font(this.Font.FontFamily, 8);
             taDiskInfo.Visible = true;
@@ -1541,7 +1541,7 @@ namespace BeMem2
             TextAnnotation taDiskInfo2 = new TextAnnotation();
             taDiskInfo2.Alignment = ContentAlignment.MiddleLeft;
             taDiskInfo2.ForeColor = this.lblNetworkTextColor.ForeColor;
-            taDiskInfo2.X = 16;
+            taDiskInfo2.X = CHART_NET_ANNOTATION_LEFT;
             taDiskInfo2.Y = 23;
             taDiskInfo2.Font = new Font(this.Font.FontFamily, 8);
             taDiskInfo2.Visible = true;
@@ -1549,7 +1549,7 @@ namespace BeMem2
             TextAnnotation taDiskInfo3 = new TextAnnotation();
             taDiskInfo3.Alignment = ContentAlignment.MiddleLeft;
             taDiskInfo3.ForeColor = this.lblNetworkTextColor.ForeColor;
-            taDiskInfo3.X = 16;
+            taDiskInfo3.X = CHART_NET_ANNOTATION_LEFT;
             taDiskInfo3.Y = 46;
             taDiskInfo3.Font = new Font(this.Font.FontFamily, 8);
             taDiskInfo3.Visible = true;
@@ -1557,7 +1557,7 @@ namespace BeMem2
             TextAnnotation taDiskInfo4 = new TextAnnotation();
             taDiskInfo4.Alignment = ContentAlignment.MiddleLeft;
             taDiskInfo4.ForeColor = this.lblNetworkTextColor.ForeColor;
-            taDiskInfo4.X = 16;
+            taDiskInfo4.X = CHART_NET_ANNOTATION_LEFT;
             taDiskInfo4.Y = 69;
             taDiskInfo4.Font = new Font(this.Font.FontFamily, 8);
             taDiskInfo4.Visible = true;
