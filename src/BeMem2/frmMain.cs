@@ -299,10 +299,10 @@ namespace BeMem2
             if (this.Left < 0) this.Left = 0;
             if (this.Top < 0) this.Top = 0;
 
-            int nytop = Screen.PrimaryScreen.Bounds.Height;
-            int nyleft = Screen.PrimaryScreen.Bounds.Width;
-            if (nyleft < this.Left) this.Left = nyleft - this.Width;
-            if (nytop < this.Top) this.Top = nytop - this.Height;
+            int screenHeight = Screen.PrimaryScreen.Bounds.Height;
+            int screenWidth = Screen.PrimaryScreen.Bounds.Width;
+            if (screenWidth < this.Left) this.Left = screenWidth - this.Width;
+            if (screenHeight < this.Top) this.Top = screenHeight - this.Height;
         }
 
         private void frmMain_Shown(object sender, EventArgs e)
@@ -992,8 +992,8 @@ namespace BeMem2
                     // The counter reports idle time, so the plotted value is 100 minus idle, which
                     // is busy %. An idle reading above 100 would make this negative, hence the
                     // clamp at 0.
-                    float idlesec = 100f - percPhysicalDiskIdleTime[i].NextValue();
-                    if (idlesec < 0) idlesec = 0;
+                    float busyper = 100f - percPhysicalDiskIdleTime[i].NextValue();
+                    if (busyper < 0) busyper = 0;
                     // Avg. Disk sec/Read is in seconds, so it is multiplied by 1000 for
                     // milliseconds. For example, 0.012 s shows as 12.0 ms and takes the warning
                     // colour.
@@ -1003,20 +1003,20 @@ namespace BeMem2
                     float cachebytes = percMemoryCacheBytes.NextValue()/1024/1024;
 
                     queDiskNonIdles[i].Dequeue();
-                    queDiskNonIdles[i].Enqueue(idlesec);
+                    queDiskNonIdles[i].Enqueue(busyper);
                     // The indices follow the Add order in initDiskChart, which places the four
                     // lines at Y 0, 23, 46 and 69.
                     TextAnnotation taDiskTime = (TextAnnotation)ChartDisks[i].Annotations[0];
-                    TextAnnotation taDiskRWSec = (TextAnnotation)ChartDisks[i].Annotations[1];
-                    TextAnnotation taDiskRQSec = (TextAnnotation)ChartDisks[i].Annotations[2];
+                    TextAnnotation taDiskReadSec = (TextAnnotation)ChartDisks[i].Annotations[1];
+                    TextAnnotation taDiskWriteSec = (TextAnnotation)ChartDisks[i].Annotations[2];
                     TextAnnotation taCacheBytes = (TextAnnotation)ChartDisks[i].Annotations[3];
                     // Busy % at or above 70 uses the warning colour, and at or above 95 the error
                     // colour. The same 70/95 bands are used for CPU.
-                    if (idlesec < 70)
+                    if (busyper < 70)
                     {
                         taDiskTime.ForeColor = this.lblDiskTextColor.ForeColor;
                     }
-                    else if (idlesec < 95)
+                    else if (busyper < 95)
                     {
                         taDiskTime.ForeColor = this.lblWarningTextColor.ForeColor;
                     }
@@ -1028,32 +1028,32 @@ namespace BeMem2
                     // and 25 ms or more (error).
                     if (rdsec < 10)
                     {
-                        taDiskRWSec.ForeColor = this.lblDiskTextColor.ForeColor;
+                        taDiskReadSec.ForeColor = this.lblDiskTextColor.ForeColor;
                     }
                     else if (rdsec < 25)
                     {
-                        taDiskRWSec.ForeColor = this.lblWarningTextColor.ForeColor;
+                        taDiskReadSec.ForeColor = this.lblWarningTextColor.ForeColor;
                     }
                     else
                     {
-                        taDiskRWSec.ForeColor = this.lblErrorTextColor.ForeColor;
+                        taDiskReadSec.ForeColor = this.lblErrorTextColor.ForeColor;
                     }
                     if (wtsec < 10)
                     {
-                        taDiskRQSec.ForeColor = this.lblDiskTextColor.ForeColor;
+                        taDiskWriteSec.ForeColor = this.lblDiskTextColor.ForeColor;
                     }
                     else if (wtsec < 25)
                     {
-                        taDiskRQSec.ForeColor = this.lblWarningTextColor.ForeColor;
+                        taDiskWriteSec.ForeColor = this.lblWarningTextColor.ForeColor;
                     }
                     else
                     {
-                        taDiskRQSec.ForeColor = this.lblErrorTextColor.ForeColor;
+                        taDiskWriteSec.ForeColor = this.lblErrorTextColor.ForeColor;
                     }
-                    string str00c = "Disk " + dicDiskPerfStrs[i.ToString()] + " ";
-                    taDiskTime.Text = str00c + idlesec.ToString("F1").PadLeft(5) + "%(" + percPhysicalDiskAvgDiskQueueLength[i].NextValue().ToString("0.0") + ")";
-                    taDiskRWSec.Text = "読取:" + rdsec.ToString("F1").PadLeft(5) + "ﾐﾘ秒";
-                    taDiskRQSec.Text = "書込:" + wtsec.ToString("F1").PadLeft(5) + "ﾐﾘ秒";
+                    string strDiskName = "Disk " + dicDiskPerfStrs[i.ToString()] + " ";
+                    taDiskTime.Text = strDiskName + busyper.ToString("F1").PadLeft(5) + "%(" + percPhysicalDiskAvgDiskQueueLength[i].NextValue().ToString("0.0") + ")";
+                    taDiskReadSec.Text = "読取:" + rdsec.ToString("F1").PadLeft(5) + "ﾐﾘ秒";
+                    taDiskWriteSec.Text = "書込:" + wtsec.ToString("F1").PadLeft(5) + "ﾐﾘ秒";
                     taCacheBytes.Text =  "ｷｬｯｼｭ:" + cachebytes.ToString("F1") + "MB";
                     // The tooltip repeats the text because it may be clipped at 120 pixels wide.
                     taDiskTime.ToolTip = taDiskTime.Text;
@@ -1061,7 +1061,7 @@ namespace BeMem2
                     showChartQueue(ChartDisks[i], queDiskNonIdles[i]);
                     strDsp = strDsp + String.Format("CacheBytes={0}MB\r\nDiskIdleTime={1}%\r\nDiskSecRead={2:F1}ミリ秒\r\nDiskSecWrite={3:F1}ミリ秒\r\nDiskQueueLength={4}件/ミリ秒"
                                                         , cachebytes
-                                                        , idlesec
+                                                        , busyper
                                                         , rdsec
                                                         , wtsec
                                                         , percPhysicalDiskAvgDiskQueueLength[i].NextValue()*1000);
@@ -1095,15 +1095,15 @@ namespace BeMem2
 
                 // Used physical memory is total minus available. Both are ulong, so the result is
                 // in bytes, e.g. 16 GB total with 6 GB free gives 10 GB.
-                ulong availablephysicalmemory = cmpinf.TotalPhysicalMemory - cmpinf.AvailablePhysicalMemory;
+                ulong usedphysicalmemory = cmpinf.TotalPhysicalMemory - cmpinf.AvailablePhysicalMemory;
                 double availablecommitmemory = percMemoryCommitLimit.NextValue() - percMemoryCommittedBytes.NextValue();
-                strDsp = (availablephysicalmemory / 1024 / 1024).ToString() + "/" + (cmpinf.TotalPhysicalMemory / 1024 / 1024).ToString() + "  "
+                strDsp = (usedphysicalmemory / 1024 / 1024).ToString() + "/" + (cmpinf.TotalPhysicalMemory / 1024 / 1024).ToString() + "  "
                             + (cmpinf.AvailableVirtualMemory / 1024 / 1024).ToString() + "/" + (cmpinf.TotalVirtualMemory / 1024 / 1024).ToString();
 
                 ChartMem.Series[0].Points.Clear();
                 // Series 0 holds the used amounts and series 1 the free amounts. With a 100%
                 // stacked bar, each bar shows used as a share of used plus free.
-                ChartMem.Series[0].Points.Add(new DataPoint(0, availablephysicalmemory));
+                ChartMem.Series[0].Points.Add(new DataPoint(0, usedphysicalmemory));
                 ChartMem.Series[0].Points.Add(new DataPoint(0, percMemoryCommittedBytes.NextValue()));
                 ChartMem.Series[0].Points[0].IsVisibleInLegend = true;
                 ChartMem.Series[0].Points[1].IsVisibleInLegend = true;
@@ -1115,7 +1115,7 @@ namespace BeMem2
                 TextAnnotation taCommitBytes = (TextAnnotation)ChartMem.Annotations[1];
                 // Dividing by 1024.0 moves the arithmetic to double so F1 can show a fraction of a
                 // MB.
-                taPhysical.Text = (availablephysicalmemory / 1024.0 / 1024).ToString("F1") + "／" + (cmpinf.TotalPhysicalMemory / 1024 / 1024).ToString("F0") + " MB";
+                taPhysical.Text = (usedphysicalmemory / 1024.0 / 1024).ToString("F1") + "／" + (cmpinf.TotalPhysicalMemory / 1024 / 1024).ToString("F0") + " MB";
                 taCommitBytes.Text = (percMemoryCommittedBytes.NextValue() / 1024.0 / 1024).ToString("F1") + "／" + (percMemoryCommitLimit.NextValue() / 1024 / 1024).ToString("F0") + " MB";
                 taPhysical.ToolTip = taPhysical.Text;
                 taCommitBytes.ToolTip = taCommitBytes.Text;
@@ -1529,39 +1529,39 @@ namespace BeMem2
             cht.Series[1].IsVisibleInLegend = false;
             cht.Series[1].IsValueShownAsLabel = false;
             // annotation(文字列表示)を作成
-            TextAnnotation taDiskInfo = new TextAnnotation();
-            taDiskInfo.Alignment = ContentAlignment.MiddleLeft;
-            taDiskInfo.ForeColor = this.lblNetworkTextColor.ForeColor;
-            taDiskInfo.X = CHART_NET_ANNOTATION_LEFT;
-            taDiskInfo.Y = 0;
-            taDiskInfo.Font = new Font(this.Font.FontFamily, 8);
-            taDiskInfo.Visible = true;
+            TextAnnotation taNetInfo = new TextAnnotation();
+            taNetInfo.Alignment = ContentAlignment.MiddleLeft;
+            taNetInfo.ForeColor = this.lblNetworkTextColor.ForeColor;
+            taNetInfo.X = CHART_NET_ANNOTATION_LEFT;
+            taNetInfo.Y = 0;
+            taNetInfo.Font = new Font(this.Font.FontFamily, 8);
+            taNetInfo.Visible = true;
             cht.Annotations.Clear();
-            cht.Annotations.Add(taDiskInfo);
-            TextAnnotation taDiskInfo2 = new TextAnnotation();
-            taDiskInfo2.Alignment = ContentAlignment.MiddleLeft;
-            taDiskInfo2.ForeColor = this.lblNetworkTextColor.ForeColor;
-            taDiskInfo2.X = CHART_NET_ANNOTATION_LEFT;
-            taDiskInfo2.Y = 23;
-            taDiskInfo2.Font = new Font(this.Font.FontFamily, 8);
-            taDiskInfo2.Visible = true;
-            cht.Annotations.Add(taDiskInfo2);
-            TextAnnotation taDiskInfo3 = new TextAnnotation();
-            taDiskInfo3.Alignment = ContentAlignment.MiddleLeft;
-            taDiskInfo3.ForeColor = this.lblNetworkTextColor.ForeColor;
-            taDiskInfo3.X = CHART_NET_ANNOTATION_LEFT;
-            taDiskInfo3.Y = 46;
-            taDiskInfo3.Font = new Font(this.Font.FontFamily, 8);
-            taDiskInfo3.Visible = true;
-            cht.Annotations.Add(taDiskInfo3);
-            TextAnnotation taDiskInfo4 = new TextAnnotation();
-            taDiskInfo4.Alignment = ContentAlignment.MiddleLeft;
-            taDiskInfo4.ForeColor = this.lblNetworkTextColor.ForeColor;
-            taDiskInfo4.X = CHART_NET_ANNOTATION_LEFT;
-            taDiskInfo4.Y = 69;
-            taDiskInfo4.Font = new Font(this.Font.FontFamily, 8);
-            taDiskInfo4.Visible = true;
-            cht.Annotations.Add(taDiskInfo4);
+            cht.Annotations.Add(taNetInfo);
+            TextAnnotation taNetInfo2 = new TextAnnotation();
+            taNetInfo2.Alignment = ContentAlignment.MiddleLeft;
+            taNetInfo2.ForeColor = this.lblNetworkTextColor.ForeColor;
+            taNetInfo2.X = CHART_NET_ANNOTATION_LEFT;
+            taNetInfo2.Y = 23;
+            taNetInfo2.Font = new Font(this.Font.FontFamily, 8);
+            taNetInfo2.Visible = true;
+            cht.Annotations.Add(taNetInfo2);
+            TextAnnotation taNetInfo3 = new TextAnnotation();
+            taNetInfo3.Alignment = ContentAlignment.MiddleLeft;
+            taNetInfo3.ForeColor = this.lblNetworkTextColor.ForeColor;
+            taNetInfo3.X = CHART_NET_ANNOTATION_LEFT;
+            taNetInfo3.Y = 46;
+            taNetInfo3.Font = new Font(this.Font.FontFamily, 8);
+            taNetInfo3.Visible = true;
+            cht.Annotations.Add(taNetInfo3);
+            TextAnnotation taNetInfo4 = new TextAnnotation();
+            taNetInfo4.Alignment = ContentAlignment.MiddleLeft;
+            taNetInfo4.ForeColor = this.lblNetworkTextColor.ForeColor;
+            taNetInfo4.X = CHART_NET_ANNOTATION_LEFT;
+            taNetInfo4.Y = 69;
+            taNetInfo4.Font = new Font(this.Font.FontFamily, 8);
+            taNetInfo4.Visible = true;
+            cht.Annotations.Add(taNetInfo4);
         }
 
         private void initMemoryChart(Chart cht)
