@@ -158,7 +158,8 @@ namespace BeMem2
             fset.lblMemoryBackColor.BackColor = lblMemoryBackColor.BackColor;
             fset.lblDiskBackColor.BackColor = lblDiskBackColor.BackColor;
             fset.lblNetworkBackColor.BackColor = lblNetworkBackColor.BackColor;
-            fset.lblCpuBackColor.BackColor = lblCpuBackColor.BackColor;             fset.cmbChartTypeMemory.SelectedItem = cmbChartTypeMemory.SelectedItem;
+            fset.lblCpuBackColor.BackColor = lblCpuBackColor.BackColor;
+            fset.cmbChartTypeMemory.SelectedItem = cmbChartTypeMemory.SelectedItem;
             fset.cmbChartTypeDisk.SelectedItem = cmbChartTypeDisk.SelectedItem;
             fset.cmbChartTypeNetwork.SelectedItem = cmbChartTypeNetwork.SelectedItem;
             fset.cmbChartTypeCPU.SelectedItem = cmbChartTypeCPU.SelectedItem;

@@ -87,8 +87,7 @@ namespace BeMem2
                     cmbDisp sd = (cmbDisp)cmbNIC.Items[0];
                     if (sd != null)
                     {
-                        NetworkInterface nc = sd.Item;
-                        return nc;
+                        return sd.Item;
                     }
                     else
                         return null;
@@ -117,7 +116,7 @@ namespace BeMem2
                 NetworkInterface[] ar = NetworkInterface.GetAllNetworkInterfaces();
                 foreach (NetworkInterface n in ar)
                 {
-                    if (n.Description.ToString().Trim() == dscrpt.Trim())
+                    if (n.Description.Trim() == dscrpt.Trim())
                     {
                         return n;
                     }
@@ -224,7 +223,6 @@ namespace BeMem2
             {
                 cmbNIC.SelectedIndex = 0;
             }
-            ;
         }
 
         /// <summary>
